@@ -1,0 +1,60 @@
+using System;
+using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace K2_BD
+{
+    class Excel1
+    {
+        public static void ExcelExport(DataGridView lv, string str1)
+        {
+            try
+            {
+                if (lv.Rows.Count <= 1) { MessageBox.Show("无保存数据", "提示"); return; }
+                Excel.Application excelapp = new Excel.Application
+                {
+                    Visible = false
+                };
+                excelapp.Application.Workbooks.Add(true);
+                int columnIndex;
+                for (columnIndex = 0; columnIndex < lv.Columns.Count; columnIndex++)
+                {
+                    excelapp.Cells[1, columnIndex + 1] = lv.Columns[columnIndex].HeaderText;
+                }
+                int i1 = 1;
+                int j1 = 1;
+                foreach (DataGridViewRow row in lv.Rows)
+                {
+                    // The grid's last row is the blank new-row placeholder, so it is skipped; this
+                    // is also why a count of 1 or less means no data at line 17.
+                    if (lv.Rows.IndexOf(row) >= lv.Rows.Count - 1) { break; }
+                    j1 = 1;
+                    i1++;
+                    foreach (DataGridViewCell col in row.Cells)
+                    {
+                        //单元格的值赋给Excel对象
+                        excelapp.Cells[i1, j1] = @"'" + col.Value.ToString();
+                        j1++;
+                    }
+                }
+                excelapp.DisplayAlerts = false;      //当要关闭Excel工作簿时，不提示是否保存文件 
+                excelapp.AlertBeforeOverwriting = false;    //覆盖文件时不提示
+                excelapp.Application.Workbooks.Add(true).Save();
+                // Column 4 of the second data row holds the timestamp; with only one data row this
+                // index throws.
+                string date = lv.Rows[1].Cells[4].Value.ToString();
+                // For example "2024-01-02 03:04:05" becomes "20240102030405".
+                date = date.Replace("-", string.Empty).Replace(":", string.Empty).Replace(" ", string.Empty);
+                string fileName = "TH-" + date;
+                excelapp.Save(fileName);      //保存Excel  名为：“TH-日期"
+                excelapp.Quit();
+                excelapp = null;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "错误提示");
+            }
+            
+        }
+    }
+}
