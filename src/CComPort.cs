@@ -62,7 +62,6 @@ namespace K2_BD
             _port.ReadBufferSize = 1024;
             _port.RtsEnable = true;
             _port.DtrEnable = true;
-            _port.ReceivedBytesThreshold = 1;
             try
             {
                 _port.Open();

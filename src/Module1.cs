@@ -5,6 +5,19 @@ using System.Windows.Forms;
 namespace K2_BD
 {
     public enum TPCONVarTypeEnum { VT_U16, VT_I16, VT_U32, VT_I32, VT_Float, VT_Double };
+    /// <summary>
+    /// One value seen as its bytes: b0..b3 overlay i16 and f in memory order.
+    /// </summary>
+    [StructLayout(LayoutKind.Explicit)]
+    public struct TPCONValue
+    {
+        [FieldOffset(0)] public byte b0;
+        [FieldOffset(1)] public byte b1;
+        [FieldOffset(2)] public byte b2;
+        [FieldOffset(3)] public byte b3;
+        [FieldOffset(0)] public short i16;
+        [FieldOffset(0)] public float f;
+    }
     public struct CommParam
     {
         public int m_Addr;

@@ -40,9 +40,8 @@ namespace K2_BD
                 excelapp.DisplayAlerts = false;      //当要关闭Excel工作簿时，不提示是否保存文件 
                 excelapp.AlertBeforeOverwriting = false;    //覆盖文件时不提示
                 excelapp.Application.Workbooks.Add(true).Save();
-                // Column 4 of the second data row holds the timestamp; with only one data row this
-                // index throws.
-                string date = lv.Rows[1].Cells[4].Value.ToString();
+                // Column 4 of the first data row holds the timestamp.
+                string date = lv.Rows[0].Cells[4].Value.ToString();
                 // For example "2024-01-02 03:04:05" becomes "20240102030405".
                 date = date.Replace("-", string.Empty).Replace(":", string.Empty).Replace(" ", string.Empty);
                 string fileName = "TH-" + date;
