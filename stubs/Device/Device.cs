@@ -129,6 +129,15 @@ namespace DeviceStandIn
 
         private byte[] Answer(byte[] frame)
         {
+            if (frame[1] == 0x50)
+            {
+                byte[] body = new byte[9];
+                new byte[] { 0xF8, 0x50, 0x06 }.CopyTo(body, 0);
+                Encoding.ASCII.GetBytes(_version.PadRight(6).Substring(0, 6)).CopyTo(body, 3);
+                return WithCrc(body);
+            }
+            if (frame[1] > 0x10)
+                return frame;
             int start = frame[2] << 8 | frame[3];
             int count = frame[4] << 8 | frame[5];
             switch (frame[1])
@@ -148,21 +157,12 @@ namespace DeviceStandIn
                         return Refusal();
                     Registers[start] = (ushort)count;
                     return frame;
-                case 0x10:
+                default: // 0x10
                     if (start + count > Size || frame[6] != 2 * count)
                         return Refusal();
                     for (int i = 0; i < count; i++)
                         Registers[start + i] = (ushort)(frame[7 + 2 * i] << 8 | frame[8 + 2 * i]);
                     return WithCrc(new byte[] { 0xF8, 0x10, frame[2], frame[3], frame[4], frame[5] });
-                case 0x50:
-                    byte[] head = { 0xF8, 0x50, 0x06 };
-                    byte[] text = Encoding.ASCII.GetBytes(_version.PadRight(6).Substring(0, 6));
-                    byte[] body = new byte[9];
-                    head.CopyTo(body, 0);
-                    text.CopyTo(body, 3);
-                    return WithCrc(body);
-                default:
-                    return frame;
             }
         }
 
