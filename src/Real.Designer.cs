@@ -395,7 +395,6 @@ namespace K2_BD
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.Name = "Real";
             this.Text = "Real";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Real_FormClosed);
             this.Load += new System.EventHandler(this.Real_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

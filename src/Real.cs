@@ -147,10 +147,5 @@ namespace K2_BD
                 this.Controls.Find("LBL_CHNL_" + (i + 1).ToString(), true)[0].Text = chnl[i].ToString();
             }
         }
-
-        private void Real_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            timer1.Stop();
-        }
     }
 }

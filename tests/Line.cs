@@ -21,6 +21,7 @@ namespace K2_BD.Tests
         protected Line(bool device = true)
         {
             File.Delete("CommParam.xml");
+            Form1._param = new CommParam();
             if (device)
                 Device = new Device("COM1", "V1.3.0");
         }

@@ -31,6 +31,9 @@ namespace K2_BD.Tests
 
             Click(view, "LBL_START");
             Assert.False(Get<Timer>(view, "timer1").Enabled);
+            Click(view, "LBL_START");
+            Click(form, "LBL_CKSZ");
+            Assert.False(Get<Timer>(view, "timer1").Enabled);
         }
 
         [Theory]

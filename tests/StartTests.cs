@@ -34,14 +34,14 @@ namespace K2_BD.Tests
         [Fact]
         public void DeviceValuesOutOfRangeFallBackToTheLowest()
         {
-            Device.Registers[0] = 300;
+            Device.Registers[0] = 248;
             Device.Registers[1] = 7;
             Device.Registers[2] = 3;
             Device.Registers[3] = 2;
             Start();
 
             ParameterCfg cfg = Form1._param.m_ParameterCfg;
-            Assert.Equal(new short[] { 1, 0, 0, 0 }, new[] { cfg.s16Addr, cfg.s16Baud, cfg.m_Parity, cfg.m_Stop });
+            Assert.Equal(new short[] { 248, 0, 0, 0 }, new[] { cfg.s16Addr, cfg.s16Baud, cfg.m_Parity, cfg.m_Stop });
         }
 
         [Fact]

@@ -130,7 +130,6 @@ namespace K2_BD.M1
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.Name = "RealCurv";
             this.Text = "RealCurv";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.RealCurv_FormClosed);
             this.Load += new System.EventHandler(this.RealCurv_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

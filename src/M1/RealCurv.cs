@@ -160,10 +160,5 @@ namespace K2_BD.M1
             e.Graphics.DrawString(max.ToString(), PNL_CURV.Font, Brushes.Black, 2, 0);
             e.Graphics.DrawString(min.ToString(), PNL_CURV.Font, Brushes.Black, 2, h - 8);
         }
-
-        private void RealCurv_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            timer1.Stop();
-        }
     }
 }
