@@ -80,6 +80,15 @@ namespace K2_BD
             return true;
         }
 
+        /// <summary>
+        /// The twelve channels in order, channel 1 at index 0.
+        /// </summary>
+        internal static short[] Channels(RealData data)
+        {
+            return new short[] { data.s16Chnl1, data.s16Chnl2, data.s16Chnl3, data.s16Chnl4, data.s16Chnl5, data.s16Chnl6,
+                data.s16Chnl7, data.s16Chnl8, data.s16Chnl9, data.s16Chnl10, data.s16Chnl11, data.s16Chnl12 };
+        }
+
         private void Real_Load(object sender, EventArgs e)
         {
             LBL_START.BackColor = theColor;
@@ -140,8 +149,7 @@ namespace K2_BD
                 return;
             }
             LBL_INFO1.Text = "";
-            short[] chnl = { data.s16Chnl1, data.s16Chnl2, data.s16Chnl3, data.s16Chnl4, data.s16Chnl5, data.s16Chnl6,
-                data.s16Chnl7, data.s16Chnl8, data.s16Chnl9, data.s16Chnl10, data.s16Chnl11, data.s16Chnl12 };
+            short[] chnl = Channels(data);
             for (int i = 0; i < 12; i++)
             {
                 this.Controls.Find("LBL_CHNL_" + (i + 1).ToString(), true)[0].Text = chnl[i].ToString();

@@ -123,9 +123,7 @@ namespace K2_BD.M1
                 return;
             }
             LBL_INFO1.Text = "";
-            short[] chnl = { data.s16Chnl1, data.s16Chnl2, data.s16Chnl3, data.s16Chnl4, data.s16Chnl5, data.s16Chnl6,
-                data.s16Chnl7, data.s16Chnl8, data.s16Chnl9, data.s16Chnl10, data.s16Chnl11, data.s16Chnl12 };
-            _points.Add(chnl[_param.m_Chnl]);
+            _points.Add(Real.Channels(data)[_param.m_Chnl]);
             if (_points.Count > 100)
             {
                 _points.RemoveAt(0);
