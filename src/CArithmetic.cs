@@ -157,7 +157,10 @@ namespace K2_BD
             }
             catch (Exception ex)
             {
+                // Too few bytes: the caller gets the error, not a struct of uninitialised memory.
                 System.Console.WriteLine(ex.ToString());
+                Marshal.FreeHGlobal(structptr);
+                throw;
             }
 
             // The struct is rebuilt from the unmanaged buffer after the copy, and the boxed result
@@ -179,9 +182,8 @@ namespace K2_BD
             byte[] bytestr = System.Text.Encoding.ASCII.GetBytes(message);
             for (int i = 0; i < bytestr.Length; i++)
             {
-                // Only '-', '.' and the digits 0 to 9 are accepted. Their positions and counts are
-                // checked only by the rules that follow.
-                if (bytestr[i] == 45 || bytestr[i] == 46 || (bytestr[i] >= 48 && bytestr[i] <= 57))
+                // Only '-', '.' and the digits 0 to 9 are accepted: '-' only first, and one '.'.
+                if ((bytestr[i] == 45 && i == 0) || (bytestr[i] == 46 && message.IndexOf('.') == i) || (bytestr[i] >= 48 && bytestr[i] <= 57))
                 {
                     isNum = true;
                 }

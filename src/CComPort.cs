@@ -88,10 +88,10 @@ namespace K2_BD
                     byte[] bytesRead = new byte[256];
                     count = _port.Read(bytesRead, count, 1); //block until one byte is read
                     // After the one-byte read, keep reading while bytes are still arriving or
-                    // fewer than NumBytes have been collected. With NumBytes = 5, one byte is read
-                    // first and then more until at least 5 are in. Each inner read can block up to
-                    // ReadTimeout.
-                    while (_port.BytesToRead > 0 || count < NumBytes)
+                    // fewer than NumBytes have been collected, until the buffer is full. With
+                    // NumBytes = 5, one byte is read first and then more until at least 5 are in.
+                    // Each inner read can block up to ReadTimeout.
+                    while ((_port.BytesToRead > 0 || count < NumBytes) && count < bytesRead.Length)
                     {
                         count += _port.Read(bytesRead, count, bytesRead.Length - count);
                         System.Threading.Thread.Sleep(5); //read every 5 ms
@@ -149,7 +149,8 @@ namespace K2_BD
                 // included, yields an empty array.
                 count = _port.Read(bytesRead, count, 1); //block until one byte is read
                 int i = 0;
-                while (_port.BytesToRead > 0)
+                // A full buffer ends the read; what is left stays for the next one.
+                while (_port.BytesToRead > 0 && count < bytesRead.Length)
                 {
                     count += _port.Read(bytesRead, count, bytesRead.Length - count);
                     System.Threading.Thread.Sleep(6); //read every 6 ms

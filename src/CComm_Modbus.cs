@@ -987,9 +987,9 @@ namespace K2_BD
             _comPort.ReadTimeout = 200;
             byte[] rsp = _comPort.Read();
 
-            // The length check allows 5 bytes, but parsing reads up to rsp[8]. A reply shorter
-            // than 9 bytes that passes the CRC check will throw IndexOutOfRangeException.
-            if (rsp.Length < 5)
+            // 3 header bytes, 6 characters and 2 CRC bytes make 11. Anything shorter gets the
+            // blanks.
+            if (rsp.Length < 11)
             {
                 return "   ";
             }

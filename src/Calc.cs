@@ -46,8 +46,8 @@ namespace K2_BD
         {
             double Pws = 0;
             double t = 0;
-            // T is in kelvin, so this test is made on the kelvin value.
-            if (T >= 0)
+            // T is in kelvin: below the triple point the ice curve is used.
+            if (T >= mid_T1)
             {
                 t = mid_A_water * (T - mid_T1) / (T - mid_B_water + mid_C_water * T * T);
             }
@@ -72,7 +72,7 @@ namespace K2_BD
             double t = 0;
             // This uses the same formula as Pws_ByT, so at the dew point the vapour pressure
             // equals the saturation pressure there.
-            if (Td >= 0)
+            if (Td >= mid_T1)
             {
                 t = mid_A_water * (Td - mid_T1) / (Td - mid_B_water + mid_C_water * Td * Td);
             }
@@ -96,7 +96,7 @@ namespace K2_BD
             double Td = 0;
             double t = 0;
             double dTemp = 0;
-            if (T >= 0)
+            if (T >= mid_T1)
             {
                 dTemp = mid_A_water * (T - mid_T1) / (T - mid_B_water + mid_C_water * T * T);
             }
@@ -111,14 +111,16 @@ namespace K2_BD
             {
                 // Setting the Magnus exponent equal to t gives a quadratic in Td. The constant
                 // 5409.11432 equals mid_A_water * mid_T1, and 6452.58552 below equals mid_A_ice *
-                // mid_T1. The negative square-root branch is the one taken.
+                // mid_T1. The negative square-root branch is the one taken, in both branches
+                // written with its numerator rationalised, so that t at or near 0 gives mid_T1
+                // and not 0 / 0.
                 dTemp = Math.Sqrt((t - mid_A_water) * (t - mid_A_water) - 4 * t * mid_C_water * (5409.11432 - t * mid_B_water));
-                Td = (mid_A_water - t - dTemp) / (2 * t * mid_C_water);
+                Td = 2 * (5409.11432 - t * mid_B_water) / (mid_A_water - t + dTemp);
             }
             else
             {
                 dTemp = Math.Sqrt((t - mid_A_ice) * (t - mid_A_ice) - 4 * t * mid_C_ice * (6452.58552 - t * mid_B_ice));
-                Td = (mid_A_ice - t - dTemp) / (2 * t * mid_C_ice);
+                Td = 2 * (6452.58552 - t * mid_B_ice) / (mid_A_ice - t + dTemp);
             }
             return Td;
         }

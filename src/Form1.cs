@@ -521,11 +521,13 @@ namespace K2_BD
                 form_DataCom.Close();
             }
             ViewType_Now = 2;
-            form_RealCurv = new M1.RealCurv();
+            form_RealCurv = new M1.RealCurv(_param);
+            form_RealCurv.ParamChanged += new M1.RealCurv.ParamChangedEventHandler(CommParamChanged);
             form_RealCurv.FormBorderStyle = FormBorderStyle.None;
             form_RealCurv.TopLevel = false;
             Panel_GN.Controls.Add(form_RealCurv);
-            form_DataCom.Show();
+            form_RealCurv.CComm_Modbus = _com_modbus;
+            form_RealCurv.Show();
         }
 
         /// <summary>
@@ -738,6 +740,10 @@ namespace K2_BD
             else if (ViewType_Now == 3)
             {
                 form_DataCom.Close();
+            }
+            if (ViewType_Now == 2)
+            {
+                form_RealCurv.Close();
             }
             ViewType_Now = 4;
             form_Turn2Data = new Turn2Data();

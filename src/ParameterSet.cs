@@ -526,6 +526,8 @@ namespace K2_BD
 
                                     System.Threading.Thread.Sleep(200);
                                     progressBar1.Visible = false;
+                                    // The port goes back to the settings _param still holds.
+                                    _comPort.Open(_param.m_ComPort, _param.m_Baudrate, _param.m_Parity, _param.m_Stop);
                                     return;
                                 }
 
@@ -548,6 +550,7 @@ namespace K2_BD
             progressBar1.Visible = false;
             LBL_INFO1.ForeColor = Color.Red;
             LBL_INFO1.Text = "识别失败!";
+            _comPort.Open(_param.m_ComPort, _param.m_Baudrate, _param.m_Parity, _param.m_Stop);
         }
 
         private void LBL_RESET_MouseLeave(object sender, EventArgs e)

@@ -8,14 +8,15 @@ namespace K2_BD
     {
         public static void ExcelExport(DataGridView lv, string str1)
         {
+            Excel.Application excelapp = null;
             try
             {
                 if (lv.Rows.Count <= 1) { MessageBox.Show("无保存数据", "提示"); return; }
-                Excel.Application excelapp = new Excel.Application
+                excelapp = new Excel.Application
                 {
                     Visible = false
                 };
-                excelapp.Application.Workbooks.Add(true);
+                Excel.Workbook workbook = excelapp.Application.Workbooks.Add(true);
                 int columnIndex;
                 for (columnIndex = 0; columnIndex < lv.Columns.Count; columnIndex++)
                 {
@@ -33,19 +34,18 @@ namespace K2_BD
                     foreach (DataGridViewCell col in row.Cells)
                     {
                         //单元格的值赋给Excel对象
-                        excelapp.Cells[i1, j1] = @"'" + col.Value.ToString();
+                        excelapp.Cells[i1, j1] = @"'" + Convert.ToString(col.Value);
                         j1++;
                     }
                 }
                 excelapp.DisplayAlerts = false;      //当要关闭Excel工作簿时，不提示是否保存文件 
                 excelapp.AlertBeforeOverwriting = false;    //覆盖文件时不提示
-                excelapp.Application.Workbooks.Add(true).Save();
                 // Column 4 of the first data row holds the timestamp.
-                string date = lv.Rows[0].Cells[4].Value.ToString();
+                string date = Convert.ToString(lv.Rows[0].Cells[4].Value);
                 // For example "2024-01-02 03:04:05" becomes "20240102030405".
                 date = date.Replace("-", string.Empty).Replace(":", string.Empty).Replace(" ", string.Empty);
                 string fileName = "TH-" + date;
-                excelapp.Save(fileName);      //保存Excel  名为：“TH-日期"
+                workbook.SaveAs(System.IO.Path.GetFullPath(fileName));      //保存Excel  名为：“TH-日期"
                 excelapp.Quit();
                 excelapp = null;
             }
@@ -53,7 +53,15 @@ namespace K2_BD
             {
                 MessageBox.Show(ex.Message, "错误提示");
             }
-            
+            finally
+            {
+                // Quits an Excel that an error above left running; a finished export has quit it.
+                if (excelapp != null)
+                {
+                    excelapp.Quit();
+                }
+            }
+
         }
     }
 }

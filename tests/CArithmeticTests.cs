@@ -1,3 +1,4 @@
+using System;
 using System.Text;
 using Xunit;
 
@@ -31,6 +32,10 @@ namespace K2_BD.Tests
             Assert.Equal(cfg.m_InputRangeL, copy.m_InputRangeL);
             Assert.Equal(cfg.m_InputRangeH, copy.m_InputRangeH);
             Assert.Equal(cfg.m_InputDot, copy.m_InputDot);
+
+            // Too few bytes after the offset: the caller gets the copy's error, not a struct.
+            object tooShort = new M1_InputCfg();
+            Assert.ThrowsAny<ArgumentException>(() => CArithmetic.ArrayToStruct(bytes, ref tooShort, 1));
         }
 
         [Theory]

@@ -30,15 +30,18 @@ namespace K2_BD.Tests
             for (int i = 0; i < 5; i++)
                 Assert.Equal(row[i], grid.Rows[0].Cells[i].Value);
             Assert.Equal("2", grid.Rows[1].Cells[0].Value);
+            // A row typed into the grid is saved too, with its empty cells.
+            grid.Rows.Add(null, "22");
 
             string file = "TH-" + row[4].Replace("-", "").Replace(":", "").Replace(" ", "") + ".xls";
             File.Delete(file);
-            Click(view, "LBL_SAVE");
+            Assert.Null(MessageOf(() => Click(view, "LBL_SAVE")));
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);
-            Assert.Equal(3, lines.Length);
+            Assert.Equal(4, lines.Length);
             Assert.Equal("序号\t温度(℃)\t湿度(%RH)\t露点(℃)\t时间", lines[0]);
             Assert.Equal(string.Join("\t", row), lines[1]);
+            Assert.Equal("\t22\t\t\t", lines[3]);
         }
 
         [Fact]
@@ -59,7 +62,7 @@ namespace K2_BD.Tests
             Assert.Equal("读取数据失败.", Text(view, "LBL_INFO1"));
 
             string file = "TH-" + ((string)grid.Rows[0].Cells[4].Value).Replace("-", "").Replace(":", "").Replace(" ", "") + ".xls";
-            Click(view, "LBL_SAVE");
+            Assert.Null(MessageOf(() => Click(view, "LBL_SAVE")));
             Assert.Equal(2, File.ReadAllLines(file).Length);
             File.Delete(file);
         }

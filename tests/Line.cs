@@ -53,6 +53,33 @@ namespace K2_BD.Tests
             Call(target, label + "_MouseDown", null, null);
         }
 
+        /// <summary>
+        /// Runs a click and gives the caption of the message box it showed, or null; the box is
+        /// closed, so that a test fails rather than waits on it.
+        /// </summary>
+        protected static string MessageOf(Action click)
+        {
+            string caption = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open.Modal)
+                        {
+                            caption = open.Text;
+                            open.Close();
+                            break;
+                        }
+                    }
+                };
+                timer.Start();
+                click();
+            }
+            return caption;
+        }
+
         protected static T Get<T>(object target, string field)
         {
             const BindingFlags flags = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;

@@ -1,3 +1,6 @@
+using System;
+using System.Threading.Tasks;
+using DeviceStandIn;
 using Xunit;
 
 namespace K2_BD.Tests
@@ -66,6 +69,37 @@ namespace K2_BD.Tests
         public void VersionIsTheSixCharactersOfTheDevice()
         {
             Assert.Equal("V1.3.0", _modbus.ReadVerSion());
+
+            // A reply of fewer than six characters gets the blanks, not an exception.
+            Device.Dispose();
+            Device = new Device("COM1", "V1");
+            _port.Open(1, 9600, System.IO.Ports.Parity.None, 0);
+            Assert.Equal("   ", _modbus.ReadVerSion());
+        }
+
+        [Fact]
+        public void AReadEndsWhenItsBufferIsFull()
+        {
+            // Four unread replies of 36 registers, 77 bytes each, wait on the line: 308 bytes.
+            byte[] request = { 0xF8, 0x03, 0x00, 0x10, 0x00, 0x24, 0, 0 };
+            ushort crc = CArithmetic.CalCrc16(request, 6);
+            request[6] = (byte)crc;
+            request[7] = (byte)(crc >> 8);
+            for (int i = 0; i < 4; i++)
+                _port.Write(request);
+            Assert.Equal(256, Within(() => _port.Read()).Length);
+            Assert.Equal(52, Within(() => _port.Read()).Length);
+
+            for (int i = 0; i < 4; i++)
+                _port.Write(request);
+            Assert.Equal(256, Within(() => _port.Read(300)).Length);
+        }
+
+        private static byte[] Within(Func<byte[]> read)
+        {
+            Task<byte[]> task = Task.Run(read);
+            Assert.True(task.Wait(5000), "the read does not end");
+            return task.Result;
         }
 
         [Fact]

@@ -28,6 +28,23 @@ namespace K2_BD.Tests
         }
 
         [Fact]
+        public void TheSecondCurveHandlerShowsAWorkingCurveView()
+        {
+            Device.Registers[0x40] = 42;
+            Form1 form = Start();
+            Click(form, "LBL_BDSZ");
+            RealCurv view = Get<RealCurv>(form, "form_RealCurv");
+            Assert.Same(view, Get<Control>(form, "Panel_GN").Controls[0]);
+            Assert.True(view.Visible);
+            Assert.Equal("5", Text(view, "TB_INTVL"));
+            Click(view, "LBL_START");
+            Call(view, "timer1_Tick", null, null);
+
+            Assert.Equal(new short[] { 42 }, Get<List<short>>(view, "_points"));
+            Assert.Equal(1, Saved().m_ComPort);
+        }
+
+        [Fact]
         public void KeepsTheLastHundredPoints()
         {
             Form1 form = Start();

@@ -38,6 +38,18 @@ namespace K2_BD.Tests
         }
 
         [Fact]
+        public void BelowFreezingTheIceCurveIsUsed()
+        {
+            Turn2Data view = Open("-10", "50");
+
+            // Over ice the saturation pressure at -10 ℃ is 2.60 hPa; over water it would be 2.86.
+            double pws = double.Parse(Text(view, "LBL_PWS"));
+            Assert.Equal(2.60, pws, 2);
+            Assert.Equal(pws / 2, double.Parse(Text(view, "LBL_PW")), 6);
+            Assert.Equal(-17.6, Math.Round(double.Parse(Text(view, "LBL_TD")), 1));
+        }
+
+        [Fact]
         public void ANonNumericInputIsNamedAndGivesNoResult()
         {
             Turn2Data view = Open("25", "5a");

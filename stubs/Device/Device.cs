@@ -2,7 +2,7 @@
 // pseudo-terminal, links it as the port name (e.g. COM1) in the working directory, where Mono's
 // SerialPort opens "COM1", and answers requests from a plain bank of 16-bit registers
 // 0x0000-0x01FF with its own CRC16 (0xA001, start 0xFFFF, low byte first):
-//   0x03 read, 0x06 write one, 0x10 write many, 0x50 version (six ASCII characters),
+//   0x03 read, 0x06 write one, 0x10 write many, 0x50 version (its ASCII characters, six at most),
 //   0x21-0x24 echoed; anything else, or registers outside the bank, gets F8 80 00 CRC.
 // Run: mono Device.exe COM1 VERSION [ADDR=VALUE ...]  (hex 0x.. or decimal, negatives allowed);
 // it serves until killed. Tests create the class in-process. The program needs ptyfix.so
@@ -131,9 +131,11 @@ namespace DeviceStandIn
         {
             if (frame[1] == 0x50)
             {
-                byte[] body = new byte[9];
-                new byte[] { 0xF8, 0x50, 0x06 }.CopyTo(body, 0);
-                Encoding.ASCII.GetBytes(_version.PadRight(6).Substring(0, 6)).CopyTo(body, 3);
+                // The version's characters, six at most, after their count.
+                string version = _version.Length > 6 ? _version.Substring(0, 6) : _version;
+                byte[] body = new byte[3 + version.Length];
+                new byte[] { 0xF8, 0x50, (byte)version.Length }.CopyTo(body, 0);
+                Encoding.ASCII.GetBytes(version).CopyTo(body, 3);
                 return WithCrc(body);
             }
             if (frame[1] > 0x10)

@@ -1,7 +1,8 @@
 // Stand-in for Microsoft Excel's automation objects. Excel is a host program with no COM on this
-// machine, so this plain replacement holds the cells that Excel1.ExcelExport sets and, on
-// Save(Filename), writes them to "<Filename>.xls" in the working directory: tab-separated, a row a
-// line. On Windows with Excel installed the real interop assembly takes its place.
+// machine, so this plain replacement keeps each added workbook's cells (Application.Cells are
+// those of the workbook added last, the active one) and Workbook.SaveAs(Filename) writes them to
+// "<Filename>.xls": tab-separated, a row a line. On Windows with Excel installed the real interop
+// assembly takes its place.
 namespace Microsoft.Office.Interop.Excel
 {
     using System;
@@ -15,10 +16,13 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbook
     {
         /// <summary>
-        /// A workbook added and saved at once holds nothing, so there is nothing to write.
+        /// The cells of the workbook's one sheet.
         /// </summary>
-        public void Save()
+        internal readonly RangeClass Cells = new RangeClass();
+
+        public void SaveAs(object Filename)
         {
+            File.WriteAllLines(Filename + ".xls", Cells.Rows());
         }
     }
 
@@ -31,7 +35,6 @@ namespace Microsoft.Office.Interop.Excel
         bool Visible { get; set; }
         bool DisplayAlerts { get; set; }
         bool AlertBeforeOverwriting { get; set; }
-        void Save(object Filename);
         void Quit();
     }
 
@@ -43,19 +46,16 @@ namespace Microsoft.Office.Interop.Excel
     public class ApplicationClass : Application
     {
         private readonly WorkbooksClass _workbooks = new WorkbooksClass();
-        private readonly RangeClass _cells = new RangeClass();
 
         public Application Application { get { return this; } }
         public Workbooks Workbooks { get { return _workbooks; } }
-        public Range Cells { get { return _cells; } }
+        /// <summary>
+        /// The cells of the active workbook, the one added last.
+        /// </summary>
+        public Range Cells { get { return _workbooks.Active.Cells; } }
         public bool Visible { get; set; }
         public bool DisplayAlerts { get; set; }
         public bool AlertBeforeOverwriting { get; set; }
-
-        public void Save(object Filename)
-        {
-            File.WriteAllLines(Filename + ".xls", _cells.Rows());
-        }
 
         public void Quit()
         {
@@ -65,6 +65,8 @@ namespace Microsoft.Office.Interop.Excel
     public class WorkbooksClass : Workbooks
     {
         private readonly List<Workbook> _books = new List<Workbook>();
+
+        internal Workbook Active { get { return _books[_books.Count - 1]; } }
 
         public Workbook Add(object Template)
         {
