@@ -390,7 +390,7 @@ namespace K2_BD
         }
 
         //设置温度补偿，湿度补偿
-        public bool SetTHModify(byte addr, ParameterCfg paramterCfg)
+        public bool SetTHModify(byte addr, ParameterCfg parameterCfg)
         {
             byte[] txData = new byte[13];
             txData[0] = 0xF8;
@@ -400,17 +400,17 @@ namespace K2_BD
             txData[4] = 0x00;
             txData[5] = 0x02;
             txData[6] = 0x04;
-            byte[] paramter = new byte[2];
+            byte[] parameter;
 
             // GetBytes yields little-endian bytes on the host, so [1] is sent first to put the
             // high byte on the wire.
-            paramter = BitConverter.GetBytes(paramterCfg.s16TempModify);
-            txData[7] = paramter[1];
-            txData[8] = paramter[0];
+            parameter = BitConverter.GetBytes(parameterCfg.s16TempModify);
+            txData[7] = parameter[1];
+            txData[8] = parameter[0];
 
-            paramter = BitConverter.GetBytes(paramterCfg.s16HumModify);
-            txData[9] = paramter[1];
-            txData[10] = paramter[0];
+            parameter = BitConverter.GetBytes(parameterCfg.s16HumModify);
+            txData[9] = parameter[1];
+            txData[10] = parameter[0];
 
             UInt16 uiCRC = CArithmetic.CalCrc16(txData, txData.Length - 2);
             txData[txData.Length - 2] = (byte)(uiCRC);
@@ -436,15 +436,15 @@ namespace K2_BD
         }
 
         //修改设备地址
-        public bool SeAddr(byte newaddr)
+        public bool SetAddr(byte newaddr)
         {
             byte[] txData = new byte[8];
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x06;
             txData[2] = 0x00;
             txData[3] = 0x00;
             txData[4] = 0x00;
-            txData[5] = (byte)(newaddr);
+            txData[5] = newaddr;
 
             UInt16 uiCRC = CArithmetic.CalCrc16(txData, txData.Length - 2);
             txData[txData.Length - 2] = (byte)(uiCRC);
@@ -467,33 +467,33 @@ namespace K2_BD
             return true;
         }
         //设置系统参数
-        public bool SetParameter(ParameterCfg paramterCfg)
+        public bool SetParameter(ParameterCfg parameterCfg)
         {
             byte[] txData = new byte[17];
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x10;
             txData[2] = 0x00;
             txData[3] = 0x00;
             txData[4] = 0x00;
             txData[5] = 0x04;
             txData[6] = 0x08;
-            byte[] paramter = new byte[2];
+            byte[] parameter;
 
-            paramter = BitConverter.GetBytes(paramterCfg.s16Addr);
-            txData[7] = paramter[1];
-            txData[8] = paramter[0];
+            parameter = BitConverter.GetBytes(parameterCfg.s16Addr);
+            txData[7] = parameter[1];
+            txData[8] = parameter[0];
 
-            paramter = BitConverter.GetBytes(paramterCfg.s16Baud);
-            txData[9] = paramter[1];
-            txData[10] = paramter[0];
+            parameter = BitConverter.GetBytes(parameterCfg.s16Baud);
+            txData[9] = parameter[1];
+            txData[10] = parameter[0];
 
-            paramter = BitConverter.GetBytes(paramterCfg.m_Parity);
-            txData[11] = paramter[1];
-            txData[12] = paramter[0];
+            parameter = BitConverter.GetBytes(parameterCfg.m_Parity);
+            txData[11] = parameter[1];
+            txData[12] = parameter[0];
 
-            paramter = BitConverter.GetBytes(paramterCfg.m_Stop);
-            txData[13] = paramter[1];
-            txData[14] = paramter[0];
+            parameter = BitConverter.GetBytes(parameterCfg.m_Stop);
+            txData[13] = parameter[1];
+            txData[14] = parameter[0];
 
             UInt16 uiCRC = CArithmetic.CalCrc16(txData, txData.Length - 2);
             txData[txData.Length - 2] = (byte)(uiCRC);
@@ -517,10 +517,10 @@ namespace K2_BD
         }
 
         //查询系统参数
-        public bool GetParameter(out ParameterCfg paramterCfg)
+        public bool GetParameter(out ParameterCfg parameterCfg)
         {
             byte[] txData = new byte[8];
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x03;
             txData[2] = 0x00;
             txData[3] = 0x00;
@@ -539,24 +539,24 @@ namespace K2_BD
             // defaults to 1 and every other field to 0.
             if (rsp.Length < 13)
             {
-                paramterCfg.s16Addr = 1;
-                paramterCfg.s16Baud = 0;
-                paramterCfg.m_Parity = 0;
-                paramterCfg.m_Stop = 0;
-                paramterCfg.s16TempModify = 0;
-                paramterCfg.s16HumModify = 0;
+                parameterCfg.s16Addr = 1;
+                parameterCfg.s16Baud = 0;
+                parameterCfg.m_Parity = 0;
+                parameterCfg.m_Stop = 0;
+                parameterCfg.s16TempModify = 0;
+                parameterCfg.s16HumModify = 0;
                 return false;
             }
             uiCRC = CArithmetic.CalCrc16(rsp, rsp.Length - 2);
             UInt16 crc = (UInt16)(rsp[rsp.Length - 1] * 256 + rsp[rsp.Length - 2]);
             if (txData[0] != rsp[0] || txData[1] != rsp[1] || uiCRC != crc)
             {
-                paramterCfg.s16Addr = 1;
-                paramterCfg.s16Baud = 0;
-                paramterCfg.m_Parity = 0;
-                paramterCfg.m_Stop = 0;
-                paramterCfg.s16TempModify = 0;
-                paramterCfg.s16HumModify = 0;
+                parameterCfg.s16Addr = 1;
+                parameterCfg.s16Baud = 0;
+                parameterCfg.m_Parity = 0;
+                parameterCfg.m_Stop = 0;
+                parameterCfg.s16TempModify = 0;
+                parameterCfg.s16HumModify = 0;
                 return false;
             }
 
@@ -564,21 +564,21 @@ namespace K2_BD
             reg[1] = rsp[3];
             reg[0] = rsp[4];
 
-            paramterCfg.s16Addr = BitConverter.ToInt16(reg, 0);
+            parameterCfg.s16Addr = BitConverter.ToInt16(reg, 0);
 
             reg[1] = rsp[5];
             reg[0] = rsp[6];
-            paramterCfg.s16Baud = BitConverter.ToInt16(reg, 0);
+            parameterCfg.s16Baud = BitConverter.ToInt16(reg, 0);
 
             reg[1] = rsp[7];
             reg[0] = rsp[8];
-            paramterCfg.m_Parity = BitConverter.ToInt16(reg, 0);
+            parameterCfg.m_Parity = BitConverter.ToInt16(reg, 0);
             reg[1] = rsp[9];
             reg[0] = rsp[10];
-            paramterCfg.m_Stop = BitConverter.ToInt16(reg, 0);
+            parameterCfg.m_Stop = BitConverter.ToInt16(reg, 0);
 
-            paramterCfg.s16TempModify = 0;
-            paramterCfg.s16HumModify = 0;
+            parameterCfg.s16TempModify = 0;
+            parameterCfg.s16HumModify = 0;
             return true;
         }
 
@@ -586,57 +586,57 @@ namespace K2_BD
         /// Writes the 10 calibration registers at 0x0100 that ReadBDCfg reads, in the same field
         /// order. The byte count 0x14 is 20, which is 10 registers times 2.
         /// </summary>
-        public bool SeBDCfg(byte addr, BDCfg bdCfg)
+        public bool SetBDCfg(byte addr, BDCfg bdCfg)
         {
             byte[] txData = new byte[29];
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x10;
             txData[2] = 0x01;
             txData[3] = 0x00;
             txData[4] = 0x00;
             txData[5] = 0x0A;
             txData[6] = 0x14;
-            byte[] paramter = new byte[2];
+            byte[] parameter;
 
-            paramter = BitConverter.GetBytes(bdCfg.s16TempOutL);
-            txData[7] = paramter[1];
-            txData[8] = paramter[0];
+            parameter = BitConverter.GetBytes(bdCfg.s16TempOutL);
+            txData[7] = parameter[1];
+            txData[8] = parameter[0];
 
-            paramter = BitConverter.GetBytes(bdCfg.s16TempOutH);
-            txData[9] = paramter[1];
-            txData[10] = paramter[0];
+            parameter = BitConverter.GetBytes(bdCfg.s16TempOutH);
+            txData[9] = parameter[1];
+            txData[10] = parameter[0];
 
-            paramter = BitConverter.GetBytes(bdCfg.s16HumOutL);
-            txData[11] = paramter[1];
-            txData[12] = paramter[0];
+            parameter = BitConverter.GetBytes(bdCfg.s16HumOutL);
+            txData[11] = parameter[1];
+            txData[12] = parameter[0];
 
-            paramter = BitConverter.GetBytes(bdCfg.s16HumOutH);
-            txData[13] = paramter[1];
-            txData[14] = paramter[0];
+            parameter = BitConverter.GetBytes(bdCfg.s16HumOutH);
+            txData[13] = parameter[1];
+            txData[14] = parameter[0];
 
-            paramter = BitConverter.GetBytes(bdCfg.s16HumBD1Theory);
-            txData[15] = paramter[1];
-            txData[16] = paramter[0];
+            parameter = BitConverter.GetBytes(bdCfg.s16HumBD1Theory);
+            txData[15] = parameter[1];
+            txData[16] = parameter[0];
 
-            paramter = BitConverter.GetBytes(bdCfg.s16HumBD1Real);
-            txData[17] = paramter[1];
-            txData[18] = paramter[0];
+            parameter = BitConverter.GetBytes(bdCfg.s16HumBD1Real);
+            txData[17] = parameter[1];
+            txData[18] = parameter[0];
 
-            paramter = BitConverter.GetBytes(bdCfg.s16HumBD2Theory);
-            txData[19] = paramter[1];
-            txData[20] = paramter[0];
+            parameter = BitConverter.GetBytes(bdCfg.s16HumBD2Theory);
+            txData[19] = parameter[1];
+            txData[20] = parameter[0];
 
-            paramter = BitConverter.GetBytes(bdCfg.s16HumBD2Real);
-            txData[21] = paramter[1];
-            txData[22] = paramter[0];
+            parameter = BitConverter.GetBytes(bdCfg.s16HumBD2Real);
+            txData[21] = parameter[1];
+            txData[22] = parameter[0];
 
-            paramter = BitConverter.GetBytes(bdCfg.s16HumBD3Theory);
-            txData[23] = paramter[1];
-            txData[24] = paramter[0];
+            parameter = BitConverter.GetBytes(bdCfg.s16HumBD3Theory);
+            txData[23] = parameter[1];
+            txData[24] = parameter[0];
 
-            paramter = BitConverter.GetBytes(bdCfg.s16HumBD3Real);
-            txData[25] = paramter[1];
-            txData[26] = paramter[0];
+            parameter = BitConverter.GetBytes(bdCfg.s16HumBD3Real);
+            txData[25] = parameter[1];
+            txData[26] = parameter[0];
 
             UInt16 uiCRC = CArithmetic.CalCrc16(txData, txData.Length - 2);
             txData[txData.Length - 2] = (byte)(uiCRC);
@@ -663,7 +663,7 @@ namespace K2_BD
         /// Reads 36 registers (0x24) from 0x0010 as 12 groups of low range, high range and
         /// decimal-point setting. The expected reply is 3 + 72 + 2 = 77 bytes.
         /// </summary>
-        public byte ReadInutCfg_M1(out M1_InputCfg m1_inputCfgdata)
+        public byte ReadInputCfg_M1(out M1_InputCfg m1_inputCfgdata)
         {
             // The arrays are allocated before any exit so callers always receive 12-element
             // arrays, even on failure, when each channel defaults to 0 to 100 with a setting of 2.
@@ -673,7 +673,7 @@ namespace K2_BD
 
             byte[] txData = new byte[8];
 
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x03;
             txData[2] = 0x00;
             txData[3] = 0x10;
@@ -741,15 +741,15 @@ namespace K2_BD
         }
 
         /// <summary>
-        /// Writes the same 36 registers ReadInutCfg_M1 reads. The frame is 7 header + 72 data + 2
+        /// Writes the same 36 registers ReadInputCfg_M1 reads. The frame is 7 header + 72 data + 2
         /// CRC = 81 bytes, with byte count 0x48 (72). Each input array must have at least 12
         /// elements.
         /// </summary>
-        public byte WriteInutCfg_M1(M1_InputCfg m1_inputCfgdata)
+        public byte WriteInputCfg_M1(M1_InputCfg m1_inputCfgdata)
         {
             byte[] txData = new byte[81];
 
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x10;
             txData[2] = 0x00;
             txData[3] = 0x10;
@@ -757,25 +757,25 @@ namespace K2_BD
             txData[5] = 0x24;
             txData[6] = 0x48;
 
-            byte[] paramter = new byte[2];
+            byte[] parameter = new byte[2];
             for (int i = 0; i < 12; i++)
             {
                 // Only the low 16 bits of each int are sent, high byte first. Values outside the
                 // Int16 range are truncated. For example, 70000 is sent as 0x11 0x70.
-                paramter[0] = (byte)((m1_inputCfgdata.m_InputRangeL[i] >> 8) & 0xff);
-                paramter[1] = (byte)(m1_inputCfgdata.m_InputRangeL[i] & 0xff);
-                txData[7 + i * 6] = paramter[0];
-                txData[8 + i * 6] = paramter[1];
+                parameter[0] = (byte)((m1_inputCfgdata.m_InputRangeL[i] >> 8) & 0xff);
+                parameter[1] = (byte)(m1_inputCfgdata.m_InputRangeL[i] & 0xff);
+                txData[7 + i * 6] = parameter[0];
+                txData[8 + i * 6] = parameter[1];
 
-                paramter[0] = (byte)((m1_inputCfgdata.m_InputRangeH[i] >> 8) & 0xff);
-                paramter[1] = (byte)(m1_inputCfgdata.m_InputRangeH[i] & 0xff);
-                txData[9 + i * 6] = paramter[0];
-                txData[10 + i * 6] = paramter[1];
+                parameter[0] = (byte)((m1_inputCfgdata.m_InputRangeH[i] >> 8) & 0xff);
+                parameter[1] = (byte)(m1_inputCfgdata.m_InputRangeH[i] & 0xff);
+                txData[9 + i * 6] = parameter[0];
+                txData[10 + i * 6] = parameter[1];
 
-                paramter[0] = (byte)((m1_inputCfgdata.m_InputDot[i] >> 8) & 0xff);
-                paramter[1] = (byte)(m1_inputCfgdata.m_InputDot[i] & 0xff);
-                txData[11 + i * 6] = paramter[0];
-                txData[12 + i * 6] = paramter[1];
+                parameter[0] = (byte)((m1_inputCfgdata.m_InputDot[i] >> 8) & 0xff);
+                parameter[1] = (byte)(m1_inputCfgdata.m_InputDot[i] & 0xff);
+                txData[11 + i * 6] = parameter[0];
+                txData[12 + i * 6] = parameter[1];
             }
             UInt16 uiCRC = CArithmetic.CalCrc16(txData, txData.Length - 2);
             txData[txData.Length - 2] = (byte)(uiCRC);
@@ -819,7 +819,7 @@ namespace K2_BD
             byte[] txData = new byte[16];
             int txDataSize = 0;
 
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x21;
             txData[2] = (byte)(nChnl);
             txData[3] = (byte)(pos);
@@ -862,7 +862,7 @@ namespace K2_BD
             byte[] txData = new byte[32];
             int txDataSize = 0;
 
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x22;
             txData[2] = (byte)(nChnl);
             txData[3] = (byte)(pos);
@@ -904,7 +904,7 @@ namespace K2_BD
             byte[] txData = new byte[32];
             int txDataSize = 0;
 
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x23;
             txData[2] = (byte)(nChnl);
             System.Array.Copy(data, 0, txData, 3, 4);
@@ -940,7 +940,7 @@ namespace K2_BD
             byte[] txData = new byte[32];
             int txDataSize = 0;
 
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x24;
             txData[2] = type;
 
@@ -972,10 +972,10 @@ namespace K2_BD
         /// three spaces when there is no valid reply. The 200 ms timeout is the shortest used in
         /// this class.
         /// </summary>
-        public string ReadVerSion()
+        public string ReadVersion()
         {
             byte[] txData = new byte[5];
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x50;
             txData[2] = 0x00;
 
@@ -1082,7 +1082,7 @@ namespace K2_BD
         public bool ReadSignalType_M2(out int type)
         {
             byte[] txData = new byte[8];
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x03;
             txData[2] = 0x00;
             txData[3] = 0x10;
@@ -1123,7 +1123,7 @@ namespace K2_BD
         public bool SetSignalType_M2(int type)
         {
             byte[] txData = new byte[8];
-            txData[0] = (byte)(0xF8);
+            txData[0] = 0xF8;
             txData[1] = 0x06;
             txData[2] = 0x00;
             txData[3] = 0x10;

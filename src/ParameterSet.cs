@@ -667,8 +667,8 @@ namespace K2_BD
             }
 
             Set_M1_InputCfg = param;
-            // WriteInutCfg_M1 reports success as 1. Any other value is shown as failure.
-            if (_com_modbus.WriteInutCfg_M1(param) == 1)
+            // WriteInputCfg_M1 reports success as 1. Any other value is shown as failure.
+            if (_com_modbus.WriteInputCfg_M1(param) == 1)
             {
                 LBL_INFO2.Text = "修改参数成功.";
                 LBL_INFO2.ForeColor = theColor;
@@ -1144,7 +1144,7 @@ namespace K2_BD
             LBL_INFO2.Text = "";
             M1_InputCfg param;
             // On failure the boxes keep their current values.
-            if (_com_modbus.ReadInutCfg_M1(out param) == 1)
+            if (_com_modbus.ReadInputCfg_M1(out param) == 1)
             {
                 LBL_INFO2.Text = "读取参数成功.";
                 LBL_INFO2.ForeColor = theColor;

@@ -26,7 +26,7 @@ namespace K2_BD.Tests
         public void CalibrationConfigIsWrittenAndReadBack()
         {
             BDCfg cfg = new BDCfg { s16TempOutL = -400, s16TempOutH = 1250, s16HumOutL = 0, s16HumOutH = 1000, s16HumBD1Theory = 110, s16HumBD1Real = 113, s16HumBD3Real = -7 };
-            Assert.True(_modbus.SeBDCfg(1, cfg));
+            Assert.True(_modbus.SetBDCfg(1, cfg));
             Assert.Equal(unchecked((ushort)-400), Device.Registers[0x100]);
 
             BDCfg read;
@@ -41,7 +41,7 @@ namespace K2_BD.Tests
             Assert.Equal(unchecked((ushort)-15), Device.Registers[2]);
             Assert.Equal(20, Device.Registers[3]);
 
-            Assert.True(_modbus.SeAddr(17));
+            Assert.True(_modbus.SetAddr(17));
             Assert.Equal(17, Device.Registers[0]);
         }
 
@@ -68,13 +68,13 @@ namespace K2_BD.Tests
         [Fact]
         public void VersionIsTheSixCharactersOfTheDevice()
         {
-            Assert.Equal("V1.3.0", _modbus.ReadVerSion());
+            Assert.Equal("V1.3.0", _modbus.ReadVersion());
 
             // A reply of fewer than six characters gets the blanks, not an exception.
             Device.Dispose();
             Device = new Device("COM1", "V1");
             _port.Open(1, 9600, System.IO.Ports.Parity.None, 0);
-            Assert.Equal("   ", _modbus.ReadVerSion());
+            Assert.Equal("   ", _modbus.ReadVersion());
         }
 
         [Fact]
@@ -137,7 +137,7 @@ namespace K2_BD.Tests
             ParameterCfg param;
             Assert.False(modbus.GetParameter(out param));
             Assert.Equal(1, param.s16Addr);
-            Assert.Equal("   ", modbus.ReadVerSion());
+            Assert.Equal("   ", modbus.ReadVersion());
         }
     }
 }
