@@ -20,10 +20,9 @@ namespace K2_BD
         {
             // The register starts at 0xFFFF and uses the reflected polynomial 0xA001, one bit at a
             // time, low bit first.
-            byte CRCH = 0xFF; ;
+            byte CRCH = 0xFF;
             byte CRCL = 0xFF;
             ushort CRC16;
-            ushort CARRY;
             ushort LB;
             ushort TEMP;
             int i, j;
@@ -31,7 +30,7 @@ namespace K2_BD
             for (i = 0; i < len; i++)
             {
                 CRC16 = (ushort)(CRCH * 256 + CRCL);
-                LB = (ushort)buf[i];
+                LB = buf[i];
                 for (j = 0; j < 8; j++)
                 {
                     // TEMP is 1 only when the low bits of the register and the data differ, which
@@ -46,8 +45,7 @@ namespace K2_BD
             }
             // The high byte sits in the upper half of the result, so the caller decides the byte
             // order on the wire. len must not exceed buf.Length.
-            CARRY = (ushort)((ushort)(CRCH) * 256 + CRCL);
-            return CARRY;
+            return (ushort)(CRCH * 256 + CRCL);
         }
 
         /// <summary>
@@ -82,10 +80,9 @@ namespace K2_BD
         /// <returns>转换后的字节数组</returns>
         public static byte[] float2Byte(float dat)
         {
-            byte[] buf = null;
+            byte[] buf = new byte[4];
             TPCONValue tpconvalue = new TPCONValue();
 
-            buf = new byte[4];
             // The float is written through one field and read back as bytes b0 to b3, so the byte
             // order follows TPCONValue's layout.
             tpconvalue.f = dat;
@@ -105,10 +102,9 @@ namespace K2_BD
         /// <returns>转换后的字节数组</returns>
         public static byte[] Value2Byte(short dat)
         {
-            byte[] buf = null;
+            byte[] buf = new byte[2];
             TPCONValue tpconvalue = new TPCONValue();
 
-            buf = new byte[2];
             // Only b0 and b1 are used, matching the two bytes of a short.
             tpconvalue.i16 = dat;
             buf[0] = tpconvalue.b0;
