@@ -123,7 +123,7 @@ namespace K2_BD
         public bool Open(int comPort, int baudrate, Parity parity, int stopBits)
         {
             // 0 means one stop bit; any other value means two.
-            StopBits nStopBits = (stopBits == 0) ? nStopBits = StopBits.One : nStopBits = StopBits.Two;
+            StopBits nStopBits = (stopBits == 0) ? StopBits.One : StopBits.Two;
             return Open(comPort, baudrate, parity, _port.DataBits, nStopBits);
         }
 
@@ -148,13 +148,11 @@ namespace K2_BD
                 // This blocks up to ReadTimeout for the first byte. Any exception, timeout
                 // included, yields an empty array.
                 count = _port.Read(bytesRead, count, 1); //block until one byte is read
-                int i = 0;
                 // A full buffer ends the read; what is left stays for the next one.
                 while (_port.BytesToRead > 0 && count < bytesRead.Length)
                 {
                     count += _port.Read(bytesRead, count, bytesRead.Length - count);
                     System.Threading.Thread.Sleep(6); //read every 6 ms
-                    i++;
                 }
                 //truncate the array just to keep what we read
                 byte[] bytesToReturn = new byte[count];
