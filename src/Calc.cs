@@ -56,8 +56,7 @@ namespace K2_BD
                 t = mid_A_ice * (T - mid_T1) / (T - mid_B_ice + mid_C_ice * T * T);
             }
             // At T = mid_T1 the exponent is 0, so the result is exactly 6.11139 hPa.
-            double i1 = Math.Exp(t);
-            Pws = 6.11139 * i1;
+            Pws = 6.11139 * Math.Exp(t);
             return Pws;
         }
 
@@ -80,8 +79,7 @@ namespace K2_BD
             {
                 t = mid_A_ice * (Td - mid_T1) / (Td - mid_B_ice + mid_C_ice * Td * Td);
             }
-            double i1 = Math.Exp(t);
-            Pw = 6.11139 * i1;
+            Pw = 6.11139 * Math.Exp(t);
             return Pw;
         }
 
@@ -167,8 +165,8 @@ namespace K2_BD
             double midu = 0;
             // This is a virtual-temperature style correction: moist air is lighter, so the
             // effective temperature rises with Pw/P. P must be non-zero.
-            double i = T * (1 + 0.37802 * Pw / P);
-            midu = P / (i * 2.870528e2);
+            double Tv = T * (1 + 0.37802 * Pw / P);
+            midu = P / (Tv * 2.870528e2);
             return midu;
         }
 
