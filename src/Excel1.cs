@@ -22,20 +22,20 @@ namespace K2_BD
                 {
                     excelapp.Cells[1, columnIndex + 1] = lv.Columns[columnIndex].HeaderText;
                 }
-                int i1 = 1;
-                int j1 = 1;
+                int excelRow = 1;
+                int excelColumn = 1;
                 foreach (DataGridViewRow row in lv.Rows)
                 {
                     // The grid's last row is the blank new-row placeholder, so it is skipped; this
-                    // is also why a count of 1 or less means no data at line 17.
+                    // is also why a count of 1 or less means no data.
                     if (lv.Rows.IndexOf(row) >= lv.Rows.Count - 1) { break; }
-                    j1 = 1;
-                    i1++;
-                    foreach (DataGridViewCell col in row.Cells)
+                    excelColumn = 1;
+                    excelRow++;
+                    foreach (DataGridViewCell cell in row.Cells)
                     {
                         //单元格的值赋给Excel对象
-                        excelapp.Cells[i1, j1] = @"'" + Convert.ToString(col.Value);
-                        j1++;
+                        excelapp.Cells[excelRow, excelColumn] = @"'" + Convert.ToString(cell.Value);
+                        excelColumn++;
                     }
                 }
                 excelapp.DisplayAlerts = false;      //当要关闭Excel工作簿时，不提示是否保存文件 
