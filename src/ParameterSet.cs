@@ -147,26 +147,26 @@ namespace K2_BD
             }
             for (int i = 0; i < 12; i++)
             {
-                string aa = "COB_DOT_" + (i + 1).ToString();
+                string dotName = "COB_DOT_" + (i + 1).ToString();
                 // searchAllChildren is true because the channel controls sit inside groupBox2.
                 // Controls named COB_DOT_n, TXT_RANGEL_n and TXT_RANGEH_n must exist for n =
                 // 1..12, or the [0] index throws.
-                ComboBox Box1 = (ComboBox)this.Controls.Find(aa, true)[0];
+                ComboBox dotBox = (ComboBox)this.Controls.Find(dotName, true)[0];
 
                 // Setting SelectedIndex raises COB_DOT_n_TextChanged, which reformats the
                 // still-empty range boxes to "0.00". The two assignments below then overwrite
                 // them.
-                Box1.SelectedIndex = 2;
+                dotBox.SelectedIndex = 2;
 
 
 
-                string ll = "TXT_RANGEL_" + (i + 1).ToString();
-                TextBox Box2 = (TextBox)this.Controls.Find(ll, true)[0];
-                Box2.Text = "0.00";
+                string lowName = "TXT_RANGEL_" + (i + 1).ToString();
+                TextBox lowBox = (TextBox)this.Controls.Find(lowName, true)[0];
+                lowBox.Text = "0.00";
 
-                string lh = "TXT_RANGEH_" + (i + 1).ToString();
-                TextBox Box3 = (TextBox)this.Controls.Find(lh, true)[0];
-                Box3.Text = "100.00";
+                string highName = "TXT_RANGEH_" + (i + 1).ToString();
+                TextBox highBox = (TextBox)this.Controls.Find(highName, true)[0];
+                highBox.Text = "100.00";
 
 
             }
@@ -405,8 +405,8 @@ namespace K2_BD
             }
 
             int i, j, k;
-            int[] ba = new int[] { 9600, 19200, 38400, 57600, 115200 };
-            System.IO.Ports.Parity[] pp = new System.IO.Ports.Parity[3] { System.IO.Ports.Parity.None, System.IO.Ports.Parity.Odd, System.IO.Ports.Parity.Even };
+            int[] baudRates = new int[] { 9600, 19200, 38400, 57600, 115200 };
+            System.IO.Ports.Parity[] parities = new System.IO.Ports.Parity[3] { System.IO.Ports.Parity.None, System.IO.Ports.Parity.Odd, System.IO.Ports.Parity.Even };
             System.IO.Ports.StopBits[] stop = new System.IO.Ports.StopBits[2] { System.IO.Ports.StopBits.One, System.IO.Ports.StopBits.Two };
             progressBar1.Visible = true;
             progressBar1.Value = 0;
@@ -426,7 +426,7 @@ namespace K2_BD
                         // Closed before every Open because the port is still open from the
                         // previous combination or from the main form's settings.
                         _comPort.Close();
-                        if (_comPort.Open(_param.m_ComPort, ba[i], pp[j], 8, stop[k]) == true)
+                        if (_comPort.Open(_param.m_ComPort, baudRates[i], parities[j], 8, stop[k]) == true)
                         {
                             ParameterCfg param = new ParameterCfg();
                             // The first combination that answers the read is taken as the device's
@@ -467,8 +467,8 @@ namespace K2_BD
 
                                     _param.m_Addr = _param.m_ParameterCfg.s16Addr;
 
-                                    // Maps the baud code to a rate in the same order as ba. A code
-                                    // above 4 leaves m_Baudrate unchanged.
+                                    // Maps the baud code to a rate in the same order as baudRates.
+                                    // A code above 4 leaves m_Baudrate unchanged.
                                     if (_param.m_ParameterCfg.s16Baud == 0)
                                     {
                                         _param.m_Baudrate = 9600;
@@ -594,16 +594,16 @@ namespace K2_BD
 
             for (int i = 0; i < 12; i++)
             {
-                string aa = "COB_DOT_" + (i + 1).ToString();
-                ComboBox Box1 = (ComboBox)this.Controls.Find(aa, true)[0];
+                string dotName = "COB_DOT_" + (i + 1).ToString();
+                ComboBox dotBox = (ComboBox)this.Controls.Find(dotName, true)[0];
 
                 // SelectedIndex is -1 when no item is selected. Then no branch below matches, both
                 // limits stay 0, and -1 is sent as the decimal code.
-                param.m_InputDot[i] = (Int16)Box1.SelectedIndex;
+                param.m_InputDot[i] = (Int16)dotBox.SelectedIndex;
 
 
-                string ll = "TXT_RANGEL_" + (i + 1).ToString();
-                TextBox Box2 = (TextBox)this.Controls.Find(ll, true)[0];
+                string lowName = "TXT_RANGEL_" + (i + 1).ToString();
+                TextBox lowBox = (TextBox)this.Controls.Find(lowName, true)[0];
                 // Decimal code d (0..3) is the number of places. The entered value is multiplied
                 // by 10^d and truncated toward zero, e.g. "12.345" with code 2 gives 1234. With
                 // code 0 the text goes through Int32.TryParse, so "12.5" becomes 0. Unparsable
@@ -611,7 +611,7 @@ namespace K2_BD
                 if (param.m_InputDot[i] == 0)
                 {
                     Int32 l;
-                    Int32.TryParse(Box2.Text, out l);
+                    Int32.TryParse(lowBox.Text, out l);
                     param.m_InputRangeL[i] = l;
                     
                 }
@@ -619,28 +619,28 @@ namespace K2_BD
                 {
 
                     Single l;
-                    Single.TryParse(Box2.Text, out l);
+                    Single.TryParse(lowBox.Text, out l);
                     param.m_InputRangeL[i] = (Int32)(l * 10);
                 }
                 else if (param.m_InputDot[i] == 2)
                 {
                     Single l;
-                    Single.TryParse(Box2.Text, out l);
+                    Single.TryParse(lowBox.Text, out l);
                     param.m_InputRangeL[i] = (Int32)(l * 100);
                 }
                 else if (param.m_InputDot[i] == 3)
                 {
                     Single l;
-                    Single.TryParse(Box2.Text, out l);
+                    Single.TryParse(lowBox.Text, out l);
                     param.m_InputRangeL[i] = (Int32)(l * 1000);
                 }
 
-                string lh = "TXT_RANGEH_" + (i + 1).ToString();
-                TextBox Box3 = (TextBox)this.Controls.Find(lh, true)[0];
+                string highName = "TXT_RANGEH_" + (i + 1).ToString();
+                TextBox highBox = (TextBox)this.Controls.Find(highName, true)[0];
                 if (param.m_InputDot[i] == 0)
                 {
                     Int32 l;
-                    Int32.TryParse(Box3.Text, out l);
+                    Int32.TryParse(highBox.Text, out l);
                     param.m_InputRangeH[i] = l;
                     
                 }
@@ -648,20 +648,20 @@ namespace K2_BD
                 {
 
                     Single l;
-                    Single.TryParse(Box3.Text, out l);
+                    Single.TryParse(highBox.Text, out l);
                     param.m_InputRangeH[i] = (Int32)(l * 10);
                 }
                 else if (param.m_InputDot[i] == 2)
                 {
                     Single l;
-                    Single.TryParse(Box3.Text, out l);
+                    Single.TryParse(highBox.Text, out l);
                     param.m_InputRangeH[i] = (Int32)(l * 100);
                 }
                 else if (param.m_InputDot[i] == 3)
                 {
                
                     Single l;
-                    Single.TryParse(Box3.Text, out l);
+                    Single.TryParse(highBox.Text, out l);
                     param.m_InputRangeH[i] = (Int32)(l * 1000);
                 }
             }
@@ -1160,56 +1160,56 @@ namespace K2_BD
             for (int i = 0; i < 12; i++)
             {
 
-                string ll = "TXT_RANGEL_" + (i + 1).ToString();
-                TextBox Box2 = (TextBox)this.Controls.Find(ll, true)[0];
+                string lowName = "TXT_RANGEL_" + (i + 1).ToString();
+                TextBox lowBox = (TextBox)this.Controls.Find(lowName, true)[0];
                 // Reverses the write scaling: the stored integer is divided by 10^d, e.g. 1234
                 // with code 2 shows "12.34". A code outside 0..3 leaves both boxes unchanged.
                 if (param.m_InputDot[i] == 0)
                 {
-                    Box2.Text = param.m_InputRangeL[i].ToString();
+                    lowBox.Text = param.m_InputRangeL[i].ToString();
                     
                 }
                 else if (param.m_InputDot[i] == 1)
                 {
-                    Box2.Text = (param.m_InputRangeL[i] / 10.0f).ToString("F1");
+                    lowBox.Text = (param.m_InputRangeL[i] / 10.0f).ToString("F1");
                 }
                 else if (param.m_InputDot[i] == 2)
                 {
-                    Box2.Text = (param.m_InputRangeL[i] / 100.0f).ToString("F2");
+                    lowBox.Text = (param.m_InputRangeL[i] / 100.0f).ToString("F2");
                 }
                 else if (param.m_InputDot[i] == 3)
                 {
-                    Box2.Text = (param.m_InputRangeL[i] / 1000.0f).ToString("F3");
+                    lowBox.Text = (param.m_InputRangeL[i] / 1000.0f).ToString("F3");
                 }
 
 
-                string lh = "TXT_RANGEH_" + (i + 1).ToString();
-                TextBox Box3 = (TextBox)this.Controls.Find(lh, true)[0];
+                string highName = "TXT_RANGEH_" + (i + 1).ToString();
+                TextBox highBox = (TextBox)this.Controls.Find(highName, true)[0];
                 if (param.m_InputDot[i] == 0)
                 {
-                    Box3.Text = param.m_InputRangeH[i].ToString();
+                    highBox.Text = param.m_InputRangeH[i].ToString();
                     
                 }
                 else if (param.m_InputDot[i] == 1)
                 {
-                    Box3.Text = (param.m_InputRangeH[i] / 10.0f).ToString("F1");
+                    highBox.Text = (param.m_InputRangeH[i] / 10.0f).ToString("F1");
                 }
                 else if (param.m_InputDot[i] == 2)
                 {
-                    Box3.Text = (param.m_InputRangeH[i] / 100.0f).ToString("F2");
+                    highBox.Text = (param.m_InputRangeH[i] / 100.0f).ToString("F2");
                 }
                 else if (param.m_InputDot[i] == 3)
                 {
-                    Box3.Text = (param.m_InputRangeH[i] / 1000.0f).ToString("F3");
+                    highBox.Text = (param.m_InputRangeH[i] / 1000.0f).ToString("F3");
                 }
 
 
-                string aa = "COB_DOT_" + (i + 1).ToString();
-                ComboBox Box1 = (ComboBox)this.Controls.Find(aa, true)[0];
+                string dotName = "COB_DOT_" + (i + 1).ToString();
+                ComboBox dotBox = (ComboBox)this.Controls.Find(dotName, true)[0];
                 // Set after the boxes are filled. This raises COB_DOT_n_TextChanged, which
                 // reformats them with the same number of places. A code above 3 makes this
                 // assignment throw.
-                Box1.SelectedIndex = param.m_InputDot[i];
+                dotBox.SelectedIndex = param.m_InputDot[i];
                     
             }
            
